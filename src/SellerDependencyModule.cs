@@ -11,13 +11,16 @@ namespace Melreza.PrincipalExtension1.Runtime
   {
     protected override void Load(ContainerBuilder builder)
     {
+      // Calling base.Load first keeps whatever SellerModuleBase registers.
       base.Load(builder);
 
+      // Registered without a lifetime call, so Autofac uses its default of a
+      // new Pouet for every resolve of IPouet.
       builder.RegisterType<Pouet>().As<IPouet>();
     }
   }
 
-  internal class Pouet : IPouet
+  internal partial class Pouet : IPouet
   {
     /// <summary>
     /// Ignores its argument and has no effect.
@@ -26,7 +29,7 @@ namespace Melreza.PrincipalExtension1.Runtime
     { }
   }
 
-  public interface IPouet
+  public partial interface IPouet
   {
     void Do(string something);
   }
